@@ -182,6 +182,21 @@ namespace VelbeNex_1089
                 Module1.ass = Module1.ass | 0x01;
                 Module1.asr = 0;
             }
+
+            if (!checkBox_EnableComOutput.Checked)
+                return;
+
+            if (In == '\r')
+            {
+                listBox_Com.Items.Add(DebugComLine);
+                DebugComLine = "";
+                Module1.asr = 0;
+            }
+            else
+            {
+                DebugComLine += (char)In;
+                Module1.asr++;
+            }
         }
 
 

@@ -31,6 +31,9 @@ namespace VelbeNex_1089
         // Debug log file
         public static StreamWriter atw;
 
+        // Start arguments (Program.Main hands them on)
+        public static string[] StartArguments = new string[0];
+
         // Answer of the last query
         public static byte[] RxData = new byte[1024];
         public static int RxLength;
