@@ -23,6 +23,7 @@ namespace VelbeNex_1089
         private void Form1_Load(object sender, EventArgs e)
         {
             ServiceSWName = Text;
+            checkBox_Enable_SetAddress.CheckedChanged += checkBox_Enable_SetAddress_CheckedChanged;
             comboBox_ServiceSoftware_Connection.SelectedIndex = 0;
             textBox_DeviceAddressForServiceCom.Text = "0";
 
