@@ -40,6 +40,7 @@ namespace VelbeNex_1089
 
         private void ServiceSpecialFunctions()
         {
+            SeSoTCP_Requests();
         }
     }
 }

@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using Xunit;
+
+namespace VelbeNex_1089.Tests
+{
+    public class TcpInterfaceTests
+    {
+        // The program started with the TCP interface on a free port, and a client of the test's own
+        private static string Ask(StreamReader reader, StreamWriter writer, string request)
+        {
+            writer.Write(">" + request + "\r");
+            writer.Flush();
+            return reader.ReadLine();
+        }
+
+        private static void WithClient(Action<Harness, Func<string, string>> test)
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            using (var h = new Harness(false))
+            {
+                h.Start("Interface=Ethernet", "IP=127.0.0.1:" + h.Device.Port, "TCPPort=" + port);
+                h.WaitConnected();
+                using (var client = new TcpClient("127.0.0.1", port))
+                using (var reader = new StreamReader(client.GetStream()))
+                using (var writer = new StreamWriter(client.GetStream()))
+                {
+                    client.ReceiveTimeout = 20000;
+                    test(h, request => Ask(reader, writer, request));
+                }
+            }
+        }
+
+        [Fact]
+        public void ConnectionConfigAndResetCommands()
+        {
+            WithClient((h, ask) =>
+            {
+                Assert.Equal(">OK", ask("Is Connected"));
+                lock (h.Device.Lock) h.Device["label_PAR_TO1_ADCADJ_A0"] = 4;
+                Assert.Equal(">OK", ask("Read Config"));
+                Assert.Equal(">4", ask("Get Parameter|Expert.Temperature Measurement.CH1 Object.ADC Calibration Offset"));
+                Assert.Equal(">OK<Error value out of Range", ask("Set Parameter|Operation.CH1 Output Stage.Set Current|1.5<Set Parameter|Operation.CH2 Output Stage.Set Current|99"));
+                h.SetText("textBox_PAR_TEC2_Set_I", "");
+                Assert.Equal(">OK", ask("Write Config"));
+                Assert.Equal(1.5, h.Device["label_PAR_TEC1_Set_I"]);
+                Assert.Equal(">OK", ask("Reset TEC"));
+                Assert.Equal(1, h.Device.ResetCount);
+                Assert.Equal(">Error Parameter not supported<Command not supported", ask("Get Parameter|No.Such.Parameter<Fly"));
+            });
+        }
+
+        [Fact]
+        public void ExportImportAndExpertImportThroughFiles()
+        {
+            string file = Path.GetTempFileName();
+            WithClient((h, ask) =>
+            {
+                lock (h.Device.Lock) { h.Device["label_PAR_TEC1_Set_U"] = 2; h.Device["label_PAR_TO2_ADCADJ_A1"] = 1.5; }
+                Assert.Equal(">OK", ask("Read Config"));
+                Assert.Equal(">OK", ask("Export Config|" + file));
+                Assert.Equal(">OK", ask("Import Expert TMeas|" + file));
+                Assert.Equal("", h.Text("textBox_PAR_TEC1_Set_U"));
+                Assert.Equal("1.5", h.Text("textBox_PAR_TO2_ADCADJ_A1"));
+                Assert.Equal(">OK", ask("Import Config|" + file));
+                Assert.Equal("2", h.Text("textBox_PAR_TEC1_Set_U"));
+                Assert.StartsWith(">ERROR Exception:", ask("Import Config|" + file + ".missing"));
+            });
+            File.Delete(file);
+        }
+    }
+}
