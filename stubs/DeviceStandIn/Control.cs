@@ -55,6 +55,7 @@ namespace DeviceStandIn
             if (par.Min < par.Max && (value < par.Min || value > par.Max))
                 return ErrOutOfRange;
             par.Raw = raw;
+            LastParameterSet = DateTime.Now;
             return "";
         }
 
