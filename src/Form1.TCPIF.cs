@@ -54,8 +54,23 @@ namespace VelbeNex_1089
             }
         }
 
+        // Temp ADC Calibration|Start|object type|sink type (the items of the type boxes), |Next, |Status:
+        // the steps of the ADC auto calibration, each answered with its status
         private void TCPIF_TempADCClibration(string[] Fields)
         {
+            try
+            {
+                if (Fields[1] == "Start")
+                    AutoADC_Cal_Start(comboBox_AutoCal_Type_Object.Items.IndexOf(Fields[2]), comboBox_AutoCal_Type_Sink.Items.IndexOf(Fields[3]));
+                else if (Fields[1] == "Next")
+                    AutoADC_Cal_Next();
+
+                SeSoTCP_AddTxMessage(AutoADC_Cal_Status ?? "Idle");
+            }
+            catch (Exception exc)
+            {
+                SeSoTCP_AddTxMessage("ERROR Exception: " + exc.Message);
+            }
         }
 
         // Import Expert TMeas|file: the temperature measurement settings of the .ini file into their New fields
@@ -64,8 +79,10 @@ namespace VelbeNex_1089
             SeSoTCP_FileCommand(() => ImportConfig(Fields[1], true));
         }
 
+        // IsFlashReady: whether the device has saved its parameters to flash
         private void TCPIF_IsFlashReady(string[] Fields)
         {
+            SeSoTCP_AddTxMessage(FlashReady.ToString());
         }
     }
 }

@@ -73,5 +73,34 @@ namespace VelbeNex_1089.Tests
             });
             File.Delete(file);
         }
+    
+        [Fact]
+        public void CalibrationAndFlashStateThroughTcp()
+        {
+            WithClient((h, ask) =>
+            {
+                h.WaitFor(() => h.Get<bool>("FlashReady"), "flash saved");
+                Assert.Equal(">True", ask("IsFlashReady"));
+                Assert.Equal(">Connect 1", ask("Temp ADC Calibration|Start|Pt100 120E/100E|" + h.Ui(() => h.Get<System.Windows.Forms.ComboBox>("comboBox_AutoCal_Type_Sink").Items[0])));
+                SetRaw(h, 12500, 10000);
+                Assert.Equal(">Measure 1", ask("Temp ADC Calibration|Next"));
+                h.WaitFor(() => h.Get<string>("AutoADC_Cal_Status") == "Connect 2", "first references measured");
+                SetRaw(h, 10500, 2000);
+                Assert.Equal(">Measure 2", ask("Temp ADC Calibration|Next"));
+                h.WaitFor(() => h.Get<string>("AutoADC_Cal_Status") == "Done", "calibration done");
+                Assert.Equal(">Done", ask("Temp ADC Calibration|Status"));
+                Assert.Equal(100, h.Device["label_PAR_TO1_ADCADJ_A1"], 3);
+                Assert.Equal(">Error", ask("Temp ADC Calibration|Start|No Such Type|x"));
+            });
+        }
+
+        private static void SetRaw(Harness h, int obj, int sink)
+        {
+            lock (h.Device.Lock)
+            {
+                h.Device["label_MoniTempObj1_ADC"] = h.Device["label_MoniTempObj2_ADC"] = obj;
+                h.Device["label_PAR_NTC_SINK_CH1_ADC"] = h.Device["label_PAR_NTC_SINK_CH2_ADC"] = sink;
+            }
+        }
     }
 }
