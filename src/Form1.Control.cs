@@ -40,22 +40,22 @@ namespace VelbeNex_1089
 
         private void button_SetN1_Click(object sender, EventArgs e)
         {
-            Module1.avt = true;
+            Module1.avt = ControlInputsValid(textBox_NominalTemp1);
         }
 
         private void button_SetN2_Click(object sender, EventArgs e)
         {
-            Module1.avr = true;
+            Module1.avr = ControlInputsValid(textBox_NominalTemp2);
         }
 
         private void button_SetE1_Click(object sender, EventArgs e)
         {
-            Module1.avl = true;
+            Module1.avl = ControlInputsValid(textBox_SetE1);
         }
 
         private void button_SetE2_Click(object sender, EventArgs e)
         {
-            Module1.avj = true;
+            Module1.avj = ControlInputsValid(textBox_SetE2);
         }
 
         private void button_ResetDevice_Click(object sender, EventArgs e)
@@ -65,22 +65,22 @@ namespace VelbeNex_1089
 
         private void button_ParRead_Click(object sender, EventArgs e)
         {
-            Module1.avb = true;
+            Module1.avb = ControlInputsValid(textBox_PramID, textBox_ParInst);
         }
 
         private void button_SetAsint32Param_Click(object sender, EventArgs e)
         {
-            Module1.aux = true;
+            Module1.aux = ControlInputsValid(textBox_PramID, textBox_ParInst, textBox_ParValue);
         }
 
         private void button_SetAsFloat32Param_Click(object sender, EventArgs e)
         {
-            Module1.auz = true;
+            Module1.auz = ControlInputsValid(textBox_PramID, textBox_ParInst, textBox_ParValue);
         }
 
         private void button_MeParCom_ReadLimit_Click(object sender, EventArgs e)
         {
-            Module1.aun = true;
+            Module1.aun = ControlInputsValid(textBox_PramID, textBox_ParInst);
         }
 
         unsafe private bool Control_GetDeviceInformation()
@@ -252,6 +252,23 @@ namespace VelbeNex_1089
                 listBox_QueryResult.Items.Add(command + ": Error" + (Module1.awn ? " " + RxText() : ""));
 
             return error;
+        }
+
+        // The fields a command reads must hold numbers; else the list tells which, and the command is not asked for
+        private bool ControlInputsValid(params TextBox[] boxes)
+        {
+            double value;
+
+            foreach (TextBox box in boxes)
+            {
+                if (!double.TryParse(box.Text, out value))
+                {
+                    listBox_QueryResult.Items.Add(box.Name + ": not a number");
+                    return false;
+                }
+            }
+
+            return true;
         }
 
         // textBox_PramID as 4 and textBox_ParInst as 2 hex digits

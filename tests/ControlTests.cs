@@ -92,5 +92,15 @@ namespace VelbeNex_1089.Tests
                 Assert.Equal(disableService ? "#" : "%", FrameTypes(h, "N1"));
             }
         }
+    
+        [Fact]
+        public void EmptyFieldIsToldAndTheLinkGoesOn()
+        {
+            using (var h = Start(false))
+            {
+                Assert.Equal("textBox_NominalTemp1: not a number", Run(h, "button_SetN1"));
+                Assert.StartsWith("Temperature 1:", Run(h, "button_QueryT1"));
+            }
+        }
     }
 }
