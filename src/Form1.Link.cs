@@ -181,7 +181,7 @@ namespace VelbeNex_1089
                 ushort crc = CRC16Calc(a, (uint)count - 4);
 
                 if (crc != (HexToUc(a + count - 4) << 8 | HexToUc(a + count - 2))
-                    || HexToUc(a + 1) != adress
+                    || HEXtoChar(a[1], a[2]) != adress
                     || HexToUc(a + 3) != (byte)(Module1.SequenceNr >> 8) || HexToUc(a + 5) != (byte)Module1.SequenceNr)
                     return 2;
             }
