@@ -605,6 +605,7 @@ namespace VelbeNex_1089
         {
             if(Module1.atw != null)
                Module1.fclose(Module1.atw);
+            Module1.atw = null;
         }
 
         #region Conversionfunktions
@@ -655,6 +656,12 @@ namespace VelbeNex_1089
         
         unsafe private void GetMilisecondsOfDay(sbyte* str)
         {
+            string ms = ((int)DateTime.Now.TimeOfDay.TotalMilliseconds).ToString();
+
+            for (int i = 0; i < ms.Length; i++)
+                str[i] = (sbyte)ms[i];
+
+            str[ms.Length] = 0;
         }
         #endregion
 
