@@ -193,6 +193,43 @@ namespace VelbeNex_1089
             return Module1.RxLength > 0 && Module1.RxData[0] == '+' ? 1 : 0;
         }
 
+        // Reads an answer byte by byte (readByte gives -1 when none comes in time): false on a good answer,
+        // true on the device's error answer; no valid answer loses the link
+        private bool ReadAnswer(byte adress, Func<int> readByte)
+        {
+            byte[] answer = new byte[Module1.RxData.Length];
+            int count = 0;
+            int b;
+
+            while (count < answer.Length && (b = readByte()) >= 0)
+            {
+                if (b != '\r')
+                {
+                    answer[count++] = (byte)b;
+                    continue;
+                }
+
+                ComDebugBytes(answer, count);
+                DebugComOut((byte)b);
+
+                int state = TakeAnswer(answer, count, adress);
+
+                if (state != 2)
+                    return state != 0;
+
+                count = 0;
+            }
+
+            return LinkLost();
+        }
+
+        private bool LinkLost()
+        {
+            Module1.Com_NoError = false;
+            CommError();
+            return true;
+        }
+
         private void ComDebugBytes(byte[] bytes, int count)
         {
             for (int i = 0; i < count; i++)
@@ -268,8 +305,6 @@ namespace VelbeNex_1089
         unsafe private bool ETH_Query(sbyte type, byte adress, uint Length, byte* ucTx_Data)
         {
             byte[] frame = BuildFrame(type, adress, Length, ucTx_Data);
-            byte[] answer = new byte[Module1.RxData.Length];
-            int count = 0;
 
             try
             {
@@ -278,43 +313,21 @@ namespace VelbeNex_1089
 
                 DateTime end = DateTime.Now.AddMilliseconds(Module1.awz);
 
-                while (count < answer.Length)
+                return ReadAnswer(adress, () =>
                 {
                     int wait = (int)(end - DateTime.Now).TotalMilliseconds;
 
                     if (wait <= 0)
-                        break;
+                        return -1;
 
                     netStream.ReadTimeout = wait;
-                    int b = netStream.ReadByte();
-
-                    if (b < 0)
-                        break;
-
-                    if (b == '\r')
-                    {
-                        ComDebugBytes(answer, count);
-                        DebugComOut((byte)b);
-
-                        int state = TakeAnswer(answer, count, adress);
-
-                        if (state != 2)
-                            return state != 0;
-
-                        count = 0;
-                        continue;
-                    }
-
-                    answer[count++] = (byte)b;
-                }
+                    return netStream.ReadByte();
+                });
             }
             catch (Exception)
             {
+                return LinkLost();
             }
-
-            Module1.Com_NoError = false;
-            CommError();
-            return true;
         }
 
         unsafe private byte ETH_Set(sbyte type, byte adress, uint ucLength, byte* ucTx_Buffer)
@@ -349,8 +362,6 @@ namespace VelbeNex_1089
         unsafe private bool FTDI_Query(sbyte type, byte adress, uint Length, byte* ucTx_Data)
         {
             byte[] frame = BuildFrame(type, adress, Length, ucTx_Data);
-            byte[] answer = new byte[Module1.RxData.Length];
-            int count = 0;
             uint done;
             IntPtr handle = Module1.axp.Value;
 
@@ -358,39 +369,22 @@ namespace VelbeNex_1089
 
             fixed (byte* f = frame)
             {
-                if (Module1.FT_Write(handle, f, (uint)frame.Length, out done) == Module1.FT_OK && done == frame.Length)
-                {
-                    ComDebugBytes(frame, frame.Length);
-                    DateTime end = DateTime.Now.AddMilliseconds(Module1.awz);
-                    byte b;
-
-                    while (count < answer.Length && DateTime.Now < end)
-                    {
-                        if (Module1.FT_Read(handle, &b, 1, out done) != Module1.FT_OK || done == 0)
-                            break;
-
-                        if (b == '\r')
-                        {
-                            ComDebugBytes(answer, count);
-                            DebugComOut(b);
-
-                            int state = TakeAnswer(answer, count, adress);
-
-                            if (state != 2)
-                                return state != 0;
-
-                            count = 0;
-                            continue;
-                        }
-
-                        answer[count++] = b;
-                    }
-                }
+                if (Module1.FT_Write(handle, f, (uint)frame.Length, out done) != Module1.FT_OK || done != frame.Length)
+                    return LinkLost();
             }
 
-            Module1.Com_NoError = false;
-            CommError();
-            return true;
+            ComDebugBytes(frame, frame.Length);
+            DateTime end = DateTime.Now.AddMilliseconds(Module1.awz);
+
+            return ReadAnswer(adress, () =>
+            {
+                byte b;
+
+                if (DateTime.Now >= end || Module1.FT_Read(handle, &b, 1, out done) != Module1.FT_OK || done == 0)
+                    return -1;
+
+                return b;
+            });
         }
 
         unsafe private byte FTDI_Set(sbyte type, byte adress, uint ucLength, byte* ucTx_Buffer)
