@@ -40,22 +40,22 @@ namespace VelbeNex_1089
 
         private void button_SetN1_Click(object sender, EventArgs e)
         {
-            Module1.avt = ControlInputsValid(textBox_NominalTemp1);
+            Module1.avt = ControlInputsValid(false, textBox_NominalTemp1);
         }
 
         private void button_SetN2_Click(object sender, EventArgs e)
         {
-            Module1.avr = ControlInputsValid(textBox_NominalTemp2);
+            Module1.avr = ControlInputsValid(false, textBox_NominalTemp2);
         }
 
         private void button_SetE1_Click(object sender, EventArgs e)
         {
-            Module1.avl = ControlInputsValid(textBox_SetE1);
+            Module1.avl = ControlInputsValid(true, textBox_SetE1);
         }
 
         private void button_SetE2_Click(object sender, EventArgs e)
         {
-            Module1.avj = ControlInputsValid(textBox_SetE2);
+            Module1.avj = ControlInputsValid(true, textBox_SetE2);
         }
 
         private void button_ResetDevice_Click(object sender, EventArgs e)
@@ -65,22 +65,22 @@ namespace VelbeNex_1089
 
         private void button_ParRead_Click(object sender, EventArgs e)
         {
-            Module1.avb = ControlInputsValid(textBox_PramID, textBox_ParInst);
+            Module1.avb = ControlInputsValid(true, textBox_PramID, textBox_ParInst);
         }
 
         private void button_SetAsint32Param_Click(object sender, EventArgs e)
         {
-            Module1.aux = ControlInputsValid(textBox_PramID, textBox_ParInst, textBox_ParValue);
+            Module1.aux = ControlInputsValid(true, textBox_PramID, textBox_ParInst, textBox_ParValue);
         }
 
         private void button_SetAsFloat32Param_Click(object sender, EventArgs e)
         {
-            Module1.auz = ControlInputsValid(textBox_PramID, textBox_ParInst, textBox_ParValue);
+            Module1.auz = ControlInputsValid(true, textBox_PramID, textBox_ParInst) && ControlInputsValid(false, textBox_ParValue);
         }
 
         private void button_MeParCom_ReadLimit_Click(object sender, EventArgs e)
         {
-            Module1.aun = ControlInputsValid(textBox_PramID, textBox_ParInst);
+            Module1.aun = ControlInputsValid(true, textBox_PramID, textBox_ParInst);
         }
 
         unsafe private bool Control_GetDeviceInformation()
@@ -254,14 +254,16 @@ namespace VelbeNex_1089
             return error;
         }
 
-        // The fields a command reads must hold numbers; else the list tells which, and the command is not asked for
-        private bool ControlInputsValid(params TextBox[] boxes)
+        // The fields a command reads must hold numbers (whole ones where integers); else the list tells which,
+        // and the command is not asked for
+        private bool ControlInputsValid(bool integers, params TextBox[] boxes)
         {
             double value;
+            long number;
 
             foreach (TextBox box in boxes)
             {
-                if (!double.TryParse(box.Text, out value))
+                if (integers ? !long.TryParse(box.Text, out number) : !double.TryParse(box.Text, out value))
                 {
                     listBox_QueryResult.Items.Add(box.Name + ": not a number");
                     return false;
