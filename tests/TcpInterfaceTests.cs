@@ -49,6 +49,8 @@ namespace VelbeNex_1089.Tests
                 h.SetText("textBox_PAR_TEC2_Set_I", "");
                 Assert.Equal(">OK", ask("Write Config"));
                 Assert.Equal(1.5, h.Device["label_PAR_TEC1_Set_I"]);
+                Assert.Equal(">OK<OK", ask("Set Parameter|Expert.Temperature Measurement.CH2 Sink.ADC Calibration Gain|0.25<Write Config"));
+                Assert.Equal(">0.25", ask("Get Parameter|Expert.Temperature Measurement.CH2 Sink.ADC Calibration Gain"));
                 Assert.Equal(">OK", ask("Reset TEC"));
                 Assert.Equal(1, h.Device.ResetCount);
                 Assert.Equal(">Error Parameter not supported<Command not supported", ask("Get Parameter|No.Such.Parameter<Fly"));
