@@ -94,7 +94,7 @@ namespace VelbeNex_1089
                                 label_AutoTune_Tu, label_AutoTune_Ku, label_AutoTune_2a, label_AutoTune_2d };
 
             for (int i = 0; i < results.Length; i++)
-                results[i].Text = BitConverter.ToSingle(BitConverter.GetBytes(RxHexToUl(16 + i * 8)), 0).ToString(CultureInfo.InvariantCulture);
+                results[i].Text = BitsToFloat(RxHexToUl(16 + i * 8)).ToString(CultureInfo.InvariantCulture);
 
             AutoTune_ResultInstance = AutoTune_Instance;
         }

@@ -67,10 +67,7 @@ namespace VelbeNex_1089
             if (combo != null && raw + 1 < combo.Items.Count)
                 return combo.Items[(int)raw + 1].ToString();
 
-            if (p.IsFloat)
-                return BitConverter.ToSingle(BitConverter.GetBytes(raw), 0).ToString(CultureInfo.InvariantCulture);
-
-            return ((int)raw).ToString();
+            return PAR_RawText(p, raw);
         }
 
         // A New field's text as a raw device value; false when it is no number of the parameter's type
@@ -83,7 +80,7 @@ namespace VelbeNex_1089
 
             if (p.IsFloat)
             {
-                raw = BitConverter.ToUInt32(BitConverter.GetBytes((float)value), 0);
+                raw = FloatToBits((float)value);
                 return true;
             }
 
@@ -187,12 +184,12 @@ namespace VelbeNex_1089
 
         private double PAR_RawToDouble(ParEntry p, uint raw)
         {
-            return p.IsFloat ? BitConverter.ToSingle(BitConverter.GetBytes(raw), 0) : (int)raw;
+            return p.IsFloat ? BitsToFloat(raw) : (int)raw;
         }
 
         private string PAR_RawText(ParEntry p, uint raw)
         {
-            return PAR_RawToDouble(p, raw).ToString(CultureInfo.InvariantCulture);
+            return p.IsFloat ? BitsToFloat(raw).ToString(CultureInfo.InvariantCulture) : ((int)raw).ToString();
         }
 
         private void button_ReadConfig_Click(object sender, EventArgs e)
