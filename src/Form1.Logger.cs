@@ -45,10 +45,12 @@ namespace VelbeNex_1089
             if (!Module1.awl || (DateTime.Now - MonitorLogLastRow).TotalSeconds < interval)
                 return;
 
+            Label[] labels = MonitorLabels();
+
             if (table.Columns.Count == 0)
             {
                 table.Columns.Add("Time", typeof(DateTime));
-                foreach (Label label in MonitorLabels())
+                foreach (Label label in labels)
                     table.Columns.Add(MonitorValueName(label), typeof(string));
             }
 
@@ -56,7 +58,7 @@ namespace VelbeNex_1089
 
             CSV_MonitorDataRow = table.NewRow();
             CSV_MonitorDataRow["Time"] = MonitorLogLastRow;
-            foreach (Label label in MonitorLabels())
+            foreach (Label label in labels)
                 CSV_MonitorDataRow[MonitorValueName(label)] = label.Text;
             table.Rows.Add(CSV_MonitorDataRow);
 
@@ -65,9 +67,9 @@ namespace VelbeNex_1089
 
         private void button_SetMonitorlogIntervall_Click(object sender, EventArgs e)
         {
-            double interval;
+            double interval = TextToNumber(textBox_MonitorLoggingInterval.Text);
 
-            if (double.TryParse(textBox_MonitorLoggingInterval.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out interval) && interval > 0)
+            if (interval > 0)
                 label_MonitorLoggingInterval.Text = interval.ToString(CultureInfo.InvariantCulture);
         }
 
@@ -102,9 +104,9 @@ namespace VelbeNex_1089
         // The chart keeps the last textBox_Chart_Temp_NrOfPoints minutes of points while it scrolls
         private void Chart_Temp_Set()
         {
-            double minutes;
+            double minutes = TextToNumber(textBox_Chart_Temp_NrOfPoints.Text);
 
-            if (double.TryParse(textBox_Chart_Temp_NrOfPoints.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out minutes) && minutes > 0)
+            if (minutes > 0)
                 ChartMaxPoints = Math.Max(1, (int)(minutes * 60000 / timer_ChartRun.Interval));
 
             Chart_Scroll();
@@ -119,8 +121,8 @@ namespace VelbeNex_1089
                         series.Points.RemoveAt(0);
         }
 
-        // A label's or text box's number; NaN (no point, or auto scale) when it holds none
-        private static double ChartNumber(string text)
+        // A label's or text box's number (a decimal comma too); NaN (no point, or auto scale) when it holds none
+        private static double TextToNumber(string text)
         {
             double value;
 
@@ -144,14 +146,14 @@ namespace VelbeNex_1089
 
             DateTime now = DateTime.Now;
 
-            chart1.Series["Series1"].Points.AddXY(now, ChartNumber(label_PAR_OBJ1_TEMPERATURE.Text));
-            chart1.Series["Series2"].Points.AddXY(now, ChartNumber(label_PAR_OBJ2_TEMPERATURE.Text));
-            chart1.Series["Series3"].Points.AddXY(now, ChartNumber(label_PAR_TEC1_Act_I.Text));
-            chart1.Series["Series4"].Points.AddXY(now, ChartNumber(label_PAR_TEC2_Act_I.Text));
-            chart1.Series["Series5"].Points.AddXY(now, ChartNumber(label_PAR_TEMP1_CTRL_VAR.Text));
-            chart1.Series["Series6"].Points.AddXY(now, ChartNumber(label_PAR_TEMP2_CTRL_VAR.Text));
-            chart1.Series["Series7"].Points.AddXY(now, ChartNumber(label_TargetObjectTemp1.Text));
-            chart1.Series["Series8"].Points.AddXY(now, ChartNumber(label_TargetObjectTemp2.Text));
+            chart1.Series["Series1"].Points.AddXY(now, TextToNumber(label_PAR_OBJ1_TEMPERATURE.Text));
+            chart1.Series["Series2"].Points.AddXY(now, TextToNumber(label_PAR_OBJ2_TEMPERATURE.Text));
+            chart1.Series["Series3"].Points.AddXY(now, TextToNumber(label_PAR_TEC1_Act_I.Text));
+            chart1.Series["Series4"].Points.AddXY(now, TextToNumber(label_PAR_TEC2_Act_I.Text));
+            chart1.Series["Series5"].Points.AddXY(now, TextToNumber(label_PAR_TEMP1_CTRL_VAR.Text));
+            chart1.Series["Series6"].Points.AddXY(now, TextToNumber(label_PAR_TEMP2_CTRL_VAR.Text));
+            chart1.Series["Series7"].Points.AddXY(now, TextToNumber(label_TargetObjectTemp1.Text));
+            chart1.Series["Series8"].Points.AddXY(now, TextToNumber(label_TargetObjectTemp2.Text));
 
             Chart_Scroll();
             chart1.Invalidate();
@@ -164,8 +166,8 @@ namespace VelbeNex_1089
 
         private void Chart_SetAxis(Axis axis, bool autoScale, TextBox min, TextBox max)
         {
-            axis.Minimum = autoScale ? double.NaN : ChartNumber(min.Text);
-            axis.Maximum = autoScale ? double.NaN : ChartNumber(max.Text);
+            axis.Minimum = autoScale ? double.NaN : TextToNumber(min.Text);
+            axis.Maximum = autoScale ? double.NaN : TextToNumber(max.Text);
             chart1.Invalidate();
         }
 
