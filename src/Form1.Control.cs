@@ -40,22 +40,22 @@ namespace VelbeNex_1089
 
         private void button_SetN1_Click(object sender, EventArgs e)
         {
-            Module1.avt = ControlInputsValid(false, textBox_NominalTemp1);
+            Module1.avt = ControlInputsValid(typeof(float), textBox_NominalTemp1);
         }
 
         private void button_SetN2_Click(object sender, EventArgs e)
         {
-            Module1.avr = ControlInputsValid(false, textBox_NominalTemp2);
+            Module1.avr = ControlInputsValid(typeof(float), textBox_NominalTemp2);
         }
 
         private void button_SetE1_Click(object sender, EventArgs e)
         {
-            Module1.avl = ControlInputsValid(true, textBox_SetE1);
+            Module1.avl = ControlInputsValid(typeof(byte), textBox_SetE1);
         }
 
         private void button_SetE2_Click(object sender, EventArgs e)
         {
-            Module1.avj = ControlInputsValid(true, textBox_SetE2);
+            Module1.avj = ControlInputsValid(typeof(byte), textBox_SetE2);
         }
 
         private void button_ResetDevice_Click(object sender, EventArgs e)
@@ -65,22 +65,24 @@ namespace VelbeNex_1089
 
         private void button_ParRead_Click(object sender, EventArgs e)
         {
-            Module1.avb = ControlInputsValid(true, textBox_PramID, textBox_ParInst);
+            Module1.avb = ControlInputsValid(typeof(ushort), textBox_PramID) && ControlInputsValid(typeof(byte), textBox_ParInst);
         }
 
         private void button_SetAsint32Param_Click(object sender, EventArgs e)
         {
-            Module1.aux = ControlInputsValid(true, textBox_PramID, textBox_ParInst, textBox_ParValue);
+            Module1.aux = ControlInputsValid(typeof(ushort), textBox_PramID) && ControlInputsValid(typeof(byte), textBox_ParInst)
+                && ControlInputsValid(typeof(int), textBox_ParValue);
         }
 
         private void button_SetAsFloat32Param_Click(object sender, EventArgs e)
         {
-            Module1.auz = ControlInputsValid(true, textBox_PramID, textBox_ParInst) && ControlInputsValid(false, textBox_ParValue);
+            Module1.auz = ControlInputsValid(typeof(ushort), textBox_PramID) && ControlInputsValid(typeof(byte), textBox_ParInst)
+                && ControlInputsValid(typeof(float), textBox_ParValue);
         }
 
         private void button_MeParCom_ReadLimit_Click(object sender, EventArgs e)
         {
-            Module1.aun = ControlInputsValid(true, textBox_PramID, textBox_ParInst);
+            Module1.aun = ControlInputsValid(typeof(ushort), textBox_PramID) && ControlInputsValid(typeof(byte), textBox_ParInst);
         }
 
         unsafe private bool Control_GetDeviceInformation()
@@ -254,18 +256,24 @@ namespace VelbeNex_1089
             return error;
         }
 
-        // The fields a command reads must hold numbers (whole ones where integers); else the list tells which,
-        // and the command is not asked for
-        private bool ControlInputsValid(bool integers, params TextBox[] boxes)
+        // The fields a command reads must hold numbers of the type that the command sends (the parameter id 4 hex
+        // digits, instance and enable 2, INT32, FLOAT32); else the list tells which, and the command is not asked for
+        private bool ControlInputsValid(Type type, params TextBox[] boxes)
         {
-            double value;
-            long number;
-
             foreach (TextBox box in boxes)
             {
-                if (integers ? !long.TryParse(box.Text, out number) : !double.TryParse(box.Text, out value))
+                try
+                {
+                    Convert.ChangeType(box.Text, type);
+                }
+                catch (FormatException)
                 {
                     listBox_QueryResult.Items.Add(box.Name + ": not a number");
+                    return false;
+                }
+                catch (OverflowException)
+                {
+                    listBox_QueryResult.Items.Add(box.Name + ": out of range");
                     return false;
                 }
             }

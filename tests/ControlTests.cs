@@ -93,13 +93,27 @@ namespace VelbeNex_1089.Tests
             }
         }
     
+        // Each field is checked as the type its command sends: FLOAT32, enable and instance 2 hex digits, id 4, INT32
         [Fact]
-        public void EmptyFieldIsToldAndTheLinkGoesOn()
+        public void FieldsTheCommandCannotSendAreToldAndTheLinkGoesOn()
         {
             using (var h = Start(false))
             {
                 Assert.Equal("textBox_NominalTemp1: not a number", Run(h, "button_SetN1"));
+                h.SetText("textBox_NominalTemp1", "1e40");
+                Assert.Equal("textBox_NominalTemp1: out of range", Run(h, "button_SetN1"));
+                h.SetText("textBox_SetE1", "300");
+                Assert.Equal("textBox_SetE1: out of range", Run(h, "button_SetE1"));
+                h.SetText("textBox_PramID", "65672");
+                Assert.Equal("textBox_PramID: out of range", Run(h, "button_ParRead"));
+                h.SetText("textBox_PramID", "100");
+                h.SetText("textBox_ParInst", "-1");
+                Assert.Equal("textBox_ParInst: out of range", Run(h, "button_ParRead"));
+                h.SetText("textBox_ParInst", "1");
+                h.SetText("textBox_ParValue", "99999999999");
+                Assert.Equal("textBox_ParValue: out of range", Run(h, "button_SetAsint32Param"));
                 Assert.StartsWith("Temperature 1:", Run(h, "button_QueryT1"));
+                Assert.StartsWith("Parameter 100.1: INT32 ", Run(h, "button_ParRead"));
             }
         }
     }

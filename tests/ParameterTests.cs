@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using VelbeNex_1089;
 using Xunit;
@@ -15,11 +16,21 @@ namespace VelbeNex_1089.Tests
             {
                 h.Device["label_PAR_TEC1_Set_I"] = 1.25;
                 h.Device["label_PAR_TEC_EN2"] = 1;
+                // Each NTC characteristic point is one id, its instance the channel (R11 202.1, R12 202.2, R21 203.1)
+                string[] ntc = { "TOBJ_NTC_R", "TOBJ_NTC_T", "TSINK_NTC_R", "TSINK_NTC_T" };
+                int[] firstId = { 202, 205, 223, 226 };
+                var points = (from n in Enumerable.Range(0, 4) from point in Enumerable.Range(1, 3) from channel in Enumerable.Range(1, 2)
+                              select new { Label = "label_PAR_" + ntc[n] + point + channel, Id = firstId[n] + point - 1, Channel = channel,
+                                           Value = 10 * point + channel }).ToList();
+                foreach (var p in points)
+                    h.Device.SetValue(p.Id, p.Channel, p.Value);
                 h.Start("Interface=Ethernet", "IP=127.0.0.1:" + h.Device.Port);
                 h.WaitConnected();
                 Assert.Equal("1.25", h.Text("label_PAR_TEC1_Set_I"));
                 Assert.Equal("Static ON", h.Text("label_PAR_TEC_EN2"));
                 Assert.Equal("1234", h.Text("label_PAR_VER_HW_SERNR"));
+                foreach (var p in points)
+                    Assert.Equal(p.Value.ToString(), h.Text(p.Label));
 
                 lock (h.Device.Lock) h.Device["label_PAR_TEC1_Set_I"] = -2.5;
                 h.Click("button_ReadConfig");
