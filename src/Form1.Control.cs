@@ -65,24 +65,22 @@ namespace VelbeNex_1089
 
         private void button_ParRead_Click(object sender, EventArgs e)
         {
-            Module1.avb = ControlInputsValid(typeof(ushort), textBox_PramID) && ControlInputsValid(typeof(byte), textBox_ParInst);
+            Module1.avb = ParameterIdAndInstanceValid();
         }
 
         private void button_SetAsint32Param_Click(object sender, EventArgs e)
         {
-            Module1.aux = ControlInputsValid(typeof(ushort), textBox_PramID) && ControlInputsValid(typeof(byte), textBox_ParInst)
-                && ControlInputsValid(typeof(int), textBox_ParValue);
+            Module1.aux = ParameterIdAndInstanceValid() && ControlInputsValid(typeof(int), textBox_ParValue);
         }
 
         private void button_SetAsFloat32Param_Click(object sender, EventArgs e)
         {
-            Module1.auz = ControlInputsValid(typeof(ushort), textBox_PramID) && ControlInputsValid(typeof(byte), textBox_ParInst)
-                && ControlInputsValid(typeof(float), textBox_ParValue);
+            Module1.auz = ParameterIdAndInstanceValid() && ControlInputsValid(typeof(float), textBox_ParValue);
         }
 
         private void button_MeParCom_ReadLimit_Click(object sender, EventArgs e)
         {
-            Module1.aun = ControlInputsValid(typeof(ushort), textBox_PramID) && ControlInputsValid(typeof(byte), textBox_ParInst);
+            Module1.aun = ParameterIdAndInstanceValid();
         }
 
         unsafe private bool Control_GetDeviceInformation()
@@ -285,6 +283,12 @@ namespace VelbeNex_1089
         private string ParameterIdAndInstance()
         {
             return Hex(Convert.ToUInt32(textBox_PramID.Text), 4) + Hex(Convert.ToUInt32(textBox_ParInst.Text), 2);
+        }
+
+        // textBox_PramID and textBox_ParInst must fit their 4 and 2 hex digits; else the list tells which
+        private bool ParameterIdAndInstanceValid()
+        {
+            return ControlInputsValid(typeof(ushort), textBox_PramID) && ControlInputsValid(typeof(byte), textBox_ParInst);
         }
 
         private string ParameterName()
