@@ -617,8 +617,8 @@ namespace VelbeNex_1089
             while (*Src != 0)
             {
                 *Dest = (sbyte)*Src;
-                Dest = (sbyte*)((int)Dest + 1);
-                Src = (char*)((int)Src + 2);
+                Dest++;
+                Src++;
             }
 
             *Dest = 0;
@@ -630,9 +630,9 @@ namespace VelbeNex_1089
             while (((*Src)) != 0)
             {
                 *Dest = (char)((*Src));
-                Dest = (char*)((int)Dest + 2);
+                Dest++;
 
-                Src = (sbyte*)((int)Src + 1);
+                Src++;
             }
 
             *Dest = (char)((*Src));
@@ -646,7 +646,7 @@ namespace VelbeNex_1089
             while (((*In)) != 0)
             {
                 ui++;
-                In = (sbyte*)((int)In + 1);
+                In++;
             }
             return ui;
         }
@@ -771,7 +771,7 @@ namespace VelbeNex_1089
           int y;
 
           Min = int.MaxValue;   // max value
-          Max = 0;
+          Max = int.MinValue;
           i_ = 0;
           
           for (; i_ < Objects; i_++)

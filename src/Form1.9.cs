@@ -937,7 +937,7 @@ namespace VelbeNex_1089
 				{
 					case 0:
 					{
-						TcpListener _server = new TcpListener(IPAddress.Any,Module1.SeSoTCP_PORT);
+						TcpListener _server = new TcpListener(IPAddress.Loopback,Module1.SeSoTCP_PORT);
 						SeSoTCP_Listener = _server;
 						_server.Start();
 						Module1.SeSoTCP_State = 1;
@@ -958,32 +958,48 @@ namespace VelbeNex_1089
 					case 2:
 					{
 						SeSoTCP_TxMesssage = ">"; 
-						if ((SeSoTCP_Stream.DataAvailable))
+						if ((SeSoTCP_Client.Client.Poll(0,SelectMode.SelectRead)))
 						{
 							byte[] Bytes = new byte[1024];
-							int BytesToRead = SeSoTCP_Stream.Read(Bytes,0,Bytes.Length);
+							int BytesToRead = 0;
+							try
+							{
+								BytesToRead = SeSoTCP_Stream.Read(Bytes,0,Bytes.Length);
+							}
+							catch (IOException)
+							{
+							}
+							if ((BytesToRead == 0))
+							{
+								SeSoTCP_Client.Close();
+								Module1.SeSoTCP_State = 1;
+								break;
+							}
 							SeSoTCP_RxMessage += Encoding.ASCII.GetString(Bytes,0,BytesToRead);
-							int p1 = -1;
-							int p2 = -1;
-							for (int i = 0; i <= SeSoTCP_RxMessage.Length - 1; i++)
+						}
+						int p1 = -1;
+						int p2 = -1;
+						for (int i = 0; i <= SeSoTCP_RxMessage.Length - 1; i++)
+						{
+							if ((SeSoTCP_RxMessage[i] == '>'))
 							{
-								if ((SeSoTCP_RxMessage[i] == '>'))
-								{
-									p1 = i;
-								}
-								if ((SeSoTCP_RxMessage[i] == '\r'))
-								{
-									p2 = i;
-									break;
-								}
+								p1 = i;
 							}
-							if (((p1 > -1) && ((p2 > -1) && (p1 < p2))))
+							if ((SeSoTCP_RxMessage[i] == '\r'))
 							{
-								p1 += 1;
-								ProcessMessage(SeSoTCP_RxMessage.Substring(p1,p2 - p1));
-								SeSoTCP_RxMessage = "";
-								Module1.SeSoTCP_State = 3;
+								p2 = i;
+								break;
 							}
+						}
+						if (((p1 > -1) && ((p2 > -1) && (p1 < p2))))
+						{
+							p1 += 1;
+							ProcessMessage(SeSoTCP_RxMessage.Substring(p1,p2 - p1));
+							Module1.SeSoTCP_State = 3;
+						}
+						if ((p2 > -1))
+						{
+							SeSoTCP_RxMessage = SeSoTCP_RxMessage.Substring(p2 + 1);
 						}
 						break;
 					}

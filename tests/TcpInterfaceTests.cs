@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using Xunit;
 
 namespace VelbeNex_1089.Tests
@@ -16,7 +17,7 @@ namespace VelbeNex_1089.Tests
             return reader.ReadLine();
         }
 
-        private static void WithClient(Action<Harness, Func<string, string>> test)
+        private static void WithProgram(Action<Harness, Func<TcpClient>> test)
         {
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
@@ -26,14 +27,47 @@ namespace VelbeNex_1089.Tests
             {
                 h.Start("Interface=Ethernet", "IP=127.0.0.1:" + h.Device.Port, "TCPPort=" + port);
                 h.WaitConnected();
-                using (var client = new TcpClient("127.0.0.1", port))
-                using (var reader = new StreamReader(client.GetStream()))
-                using (var writer = new StreamWriter(client.GetStream()))
-                {
-                    client.ReceiveTimeout = 20000;
-                    test(h, request => Ask(reader, writer, request));
-                }
+                test(h, () => new TcpClient("127.0.0.1", port) { ReceiveTimeout = 20000 });
             }
+        }
+
+        private static Func<string, string> Asker(TcpClient client)
+        {
+            var reader = new StreamReader(client.GetStream());
+            var writer = new StreamWriter(client.GetStream());
+            return request => Ask(reader, writer, request);
+        }
+
+        private static void WithClient(Action<Harness, Func<string, string>> test)
+        {
+            WithProgram((h, connect) =>
+            {
+                using (var client = connect())
+                    test(h, Asker(client));
+            });
+        }
+
+        // Served on this machine only; a client that closes, even with its answer unread, makes way for the next,
+        // and a line without the leading > is dropped
+        [Fact]
+        public void ClientsOfThisMachineAreServedOneAfterAnother()
+        {
+            WithProgram((h, connect) =>
+            {
+                Assert.Equal(IPAddress.Loopback, ((IPEndPoint)h.Get<TcpListener>("SeSoTCP_Listener").LocalEndpoint).Address);
+                using (var client = connect())
+                    Assert.Equal(">OK", Asker(client)("Is Connected"));
+                var unread = connect();
+                unread.GetStream().Write(Encoding.ASCII.GetBytes(">Is Connected\r"), 0, 14);
+                h.WaitFor(() => unread.Available > 0, "the answer");
+                unread.Client.Close();
+                using (var client = connect())
+                {
+                    client.GetStream().Write(Encoding.ASCII.GetBytes("Is Connected\r>Is Connected\r"), 0, 27);
+                    h.WaitFor(() => client.Available > 0, "the answer after a line without >");
+                    Assert.Equal(">OK", new StreamReader(client.GetStream()).ReadLine());
+                }
+            });
         }
 
         [Fact]
