@@ -9,7 +9,6 @@ namespace VelbeNex_1089.Tests
 {
     public class TcpInterfaceTests
     {
-        // The program started with the TCP interface on a free port, and a client of the test's own
         private static string Ask(StreamReader reader, StreamWriter writer, string request)
         {
             writer.Write(">" + request + "\r");
@@ -17,6 +16,7 @@ namespace VelbeNex_1089.Tests
             return reader.ReadLine();
         }
 
+        // The program started with the TCP interface on a free port, and clients of the test's own
         private static void WithProgram(Action<Harness, Func<TcpClient>> test)
         {
             var free = new TcpListener(IPAddress.Loopback, 0);
