@@ -204,25 +204,19 @@ namespace VelbeNex_1089
      
         private int FTDI_GetRandomTimeToWaitForUSB()
         {
-            bool termination_condition = true;
-            if (Module1.asu == termination_condition)
-                return 0x01;
+            if (Module1.asu)
+                return 1;
             else
-                return (Module1.rand() % 100 + 100);
+                return Module1.rand() % 100 + 100;
         }
 
 
         private int FTDI_GetTimeToWaitForUSB()
-        {            
-            const bool termination_condition = true;
-            int timeout;
-
-            if (Module1.asu != termination_condition)
-                timeout = 0x07D0;
+        {
+            if (Module1.asu)
+                return 1;
             else
-                timeout = 0x01;
-
-            return timeout;
+                return 2000;
         }
         #endregion
 
@@ -247,9 +241,7 @@ namespace VelbeNex_1089
         }
 
         private void CommunicationManagement()
-        {           
-            const bool termination_condition = true;
-                          
+        {
             if ((Module1.arx & 0x01) == 0)
             {
                 Module1.arx |= 0x01;
@@ -269,7 +261,7 @@ namespace VelbeNex_1089
             else
                 FTDI_ComManagement();          
 
-            if (Module1.awl == termination_condition)
+            if (Module1.awl)
             {
                 //Read and Write Button set Activ, only in Service Mode
                 button_ReadConfig.Enabled = true;
@@ -306,7 +298,7 @@ namespace VelbeNex_1089
                     ResetTheDevice();
                 }
 
-                if (Module1.awl == termination_condition)
+                if (Module1.awl)
                 {
                     if (checkBox_DisableSericeCom.Checked == false) 
                     {
@@ -333,10 +325,7 @@ namespace VelbeNex_1089
 
         private void initialise_service()
         {
-            Color Color_tmp;
-
-            Color_tmp = Color.Lime;
-            panel_connect.BackColor = Color_tmp;
+            panel_connect.BackColor = Color.Lime;
             label_status.Text = "Connected";
 
             PAR_Config(9);
@@ -353,20 +342,15 @@ namespace VelbeNex_1089
 
         private void CommError()
         {
-            const bool termination_condition = true;
-
-          
-          
-             Module1.awn = false;
+            Module1.awn = false;
             Module1.awl = false;
             Module1.awj = false;
 
             label_status.Text = "Communication error with Device";
 
-            Color Color_tmp = Color.Red;
-            panel_connect.BackColor = Color_tmp;
+            panel_connect.BackColor = Color.Red;
 
-            if (Module1.atf == termination_condition)
+            if (Module1.atf)
                 ETH_CommError();
             else
                 FTDI_CommError();
@@ -438,8 +422,7 @@ namespace VelbeNex_1089
 
                     Module1.atx = false;
 
-                    Color Color_tmp = Color.Black;
-                    panel_connect.BackColor = Color_tmp;
+                    panel_connect.BackColor = Color.Black;
 
                     Module1.awl = false;
                     Module1.awj = false;
@@ -596,9 +579,9 @@ namespace VelbeNex_1089
             {
                 Module1.atz = false;
 
-                 Send_mepar_FileString();
+                Send_mepar_FileString();
             }
-            }
+        }
 
 
         unsafe private void Stop_Log_file()
@@ -627,15 +610,15 @@ namespace VelbeNex_1089
         // Conversion function CHAR1 to WCHAR1 for library parameter!!!
         unsafe private void strcpy_cw(char* Dest, sbyte* Src)
         {
-            while (((*Src)) != 0)
+            while (*Src != 0)
             {
-                *Dest = (char)((*Src));
+                *Dest = (char)*Src;
                 Dest++;
 
                 Src++;
             }
 
-            *Dest = (char)((*Src));
+            *Dest = (char)*Src;
         }
 
         // Length of a zero-terminated CHAR1 string
@@ -643,7 +626,7 @@ namespace VelbeNex_1089
         {
             uint ui = 0;
 
-            while (((*In)) != 0)
+            while (*In != 0)
             {
                 ui++;
                 In++;
@@ -697,15 +680,8 @@ namespace VelbeNex_1089
         }
 
         private bool BootloaderOK(uint Status)
-        { 
-            int work_variable;
-
-            if ((Status & 0x08) == 0x08)
-                work_variable = 0;
-            else
-                work_variable = 1;
-
-            return (work_variable != 0);
+        {
+            return (Status & 0x08) != 0x08;
         }
 
         unsafe private uint BootloaderError(string Error)
@@ -741,42 +717,33 @@ namespace VelbeNex_1089
         #region FUNCTIONS FOR DIVERS PATENT TEST
         unsafe  private int CalcAVGi(int* Array, int Objects)
         {
-            int i_;
-            long sum_;
-            long int1;
-            long int2;
+            int i;
+            long sumEven = 0;
+            long sumOdd = 0;
+            long last = 0;
 
-           int1 = 0;
-            sum_ = 0;
-            int2 = 0;
-
-            for (i_ = 0; i_ < Objects - 1; i_ += 2)
+            for (i = 0; i < Objects - 1; i += 2)
             {
-                int1 += Array[i_];
-                sum_ += Array[i_ + 1];
+                sumEven += Array[i];
+                sumOdd += Array[i + 1];
             }
 
-            if (i_ < Objects)
-               int2 = Array[i_];
+            if (i < Objects)
+                last = Array[i];
 
-            return (int)((sum_ + int1 + int2) / Objects);
+            return (int)((sumOdd + sumEven + last) / Objects);
         }
 
 
         unsafe  private double CalcRelSpan(int* Array, int Objects)
         {
-          int i_;
-          int Max;
-          int Min;
+          int Max = int.MinValue;
+          int Min = int.MaxValue;
           int y;
 
-          Min = int.MaxValue;   // max value
-          Max = int.MinValue;
-          i_ = 0;
-          
-          for (; i_ < Objects; i_++)
-          { 
-            y = Array[i_];
+          for (int i = 0; i < Objects; i++)
+          {
+            y = Array[i];
             if (y > Max)
               Max = y;
           
