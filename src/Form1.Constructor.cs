@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace VelbeNex_1089
@@ -7,24 +6,19 @@ namespace VelbeNex_1089
     {
         public Form1()
         {
-            bool flag = false;
             try
             {
                 this.InitializeComponent();
-                flag = true;
             }
-            finally
+            catch
             {
-                if (!flag)
-                {
-                    base.Dispose(true);
-                }
+                base.Dispose(true);
+                throw;
             }
         }
 
         private void DisposeComponents()
         {
-            IContainer components = this.components;
             if (components != null)
             {
                 components.Dispose();
