@@ -9,7 +9,7 @@ namespace VelbeNex_1089
 
         private void InitializeComponentPart4()
         {
-            var lcSeries1 = new System.Windows.Forms.DataVisualization.Charting.Series
+            var series1 = new System.Windows.Forms.DataVisualization.Charting.Series
             {
                 BorderWidth = 2,
                 ChartArea = "ChartArea1",
@@ -20,7 +20,7 @@ namespace VelbeNex_1089
                 XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Time,
                 YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Single
             };
-            var lcSeries2 = new System.Windows.Forms.DataVisualization.Charting.Series
+            var series2 = new System.Windows.Forms.DataVisualization.Charting.Series
             {
                 BorderWidth = 2,
                 ChartArea = "ChartArea1",
@@ -31,7 +31,7 @@ namespace VelbeNex_1089
                 XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Time,
                 YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Single
             };
-            var lcSeries3 = new System.Windows.Forms.DataVisualization.Charting.Series
+            var series3 = new System.Windows.Forms.DataVisualization.Charting.Series
             {
                 ChartArea = "ChartArea2",
                 ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine,
@@ -41,7 +41,7 @@ namespace VelbeNex_1089
                 XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Time,
                 YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Single
             };
-            var lcSeries4 = new System.Windows.Forms.DataVisualization.Charting.Series
+            var series4 = new System.Windows.Forms.DataVisualization.Charting.Series
             {
                 ChartArea = "ChartArea2",
                 ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine,
@@ -51,7 +51,7 @@ namespace VelbeNex_1089
                 XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Time,
                 YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Single
             };
-            var lcSeries5 = new System.Windows.Forms.DataVisualization.Charting.Series
+            var series5 = new System.Windows.Forms.DataVisualization.Charting.Series
             {
                 ChartArea = "ChartArea2",
                 ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine,
@@ -62,7 +62,7 @@ namespace VelbeNex_1089
                 YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Secondary,
                 YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Single
             };
-            var lcSeries6 = new System.Windows.Forms.DataVisualization.Charting.Series
+            var series6 = new System.Windows.Forms.DataVisualization.Charting.Series
             {
                 ChartArea = "ChartArea2",
                 ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine,
@@ -73,7 +73,7 @@ namespace VelbeNex_1089
                 YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Secondary,
                 YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Single
             };
-            var lcSeries7 = new System.Windows.Forms.DataVisualization.Charting.Series
+            var series7 = new System.Windows.Forms.DataVisualization.Charting.Series
             {
                 ChartArea = "ChartArea1",
                 ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine,
@@ -83,7 +83,7 @@ namespace VelbeNex_1089
                 XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Time,
                 YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Single
             };
-            var lcSeries8 = new System.Windows.Forms.DataVisualization.Charting.Series
+            var series8 = new System.Windows.Forms.DataVisualization.Charting.Series
             {
                 ChartArea = "ChartArea1",
                 ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine,
@@ -93,14 +93,14 @@ namespace VelbeNex_1089
                 XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Time,
                 YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Single
             };
-            chart1.Series.Add(lcSeries1);
-            chart1.Series.Add(lcSeries2);
-            chart1.Series.Add(lcSeries3);
-            chart1.Series.Add(lcSeries4);
-            chart1.Series.Add(lcSeries5);
-            chart1.Series.Add(lcSeries6);
-            chart1.Series.Add(lcSeries7);
-            chart1.Series.Add(lcSeries8);
+            chart1.Series.Add(series1);
+            chart1.Series.Add(series2);
+            chart1.Series.Add(series3);
+            chart1.Series.Add(series4);
+            chart1.Series.Add(series5);
+            chart1.Series.Add(series6);
+            chart1.Series.Add(series7);
+            chart1.Series.Add(series8);
             chart1.Size = new System.Drawing.Size(765, 594);
             chart1.TabIndex = 0;
             chart1.Text = "chart1";
