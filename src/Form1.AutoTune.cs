@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
@@ -292,8 +291,7 @@ namespace VelbeNex_1089
                 FlashReady = RxHexToUl(0) == 1;
         }
 
-        // Called each tick in service mode only, between the calibration and the auto tuning, which are called on
-        // their own; no function of its own is left to it
+        // Called each tick in service mode: carries out what the TCP commands asked for
         private void ServiceSpecialFunctions()
         {
             SeSoTCP_Requests();

@@ -1,12 +1,11 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 
 namespace VelbeNex_1089
 {
     public partial class Form1 : Form
     {
-        // Control tab: each button sets its request flag; ControlEvents then sends the control frame through
+        // Control tab: each button sets its request flag; ControlEvents then sends the command through
         // ME_Query/ME_Set and the device's answer goes into listBox_QueryResult
         private void button_QueryDeviceInformation_Click(object sender, EventArgs e)
         {
@@ -83,7 +82,7 @@ namespace VelbeNex_1089
             Module1.aun = ParameterIdAndInstanceValid();
         }
 
-        unsafe private bool Control_GetDeviceInformation()
+        private bool Control_GetDeviceInformation()
         {
             if (ControlSend(false, "?IF"))
                 return true;
@@ -92,7 +91,7 @@ namespace VelbeNex_1089
             return false;
         }
 
-        unsafe private bool Control_GetVersionInformation()
+        private bool Control_GetVersionInformation()
         {
             if (ControlSend(false, "?VI"))
                 return true;
@@ -101,7 +100,7 @@ namespace VelbeNex_1089
             return false;
         }
 
-        unsafe private bool Control_GetErrorNumber()
+        private bool Control_GetErrorNumber()
         {
             if (ControlSend(false, "?ER"))
                 return true;
@@ -110,7 +109,7 @@ namespace VelbeNex_1089
             return false;
         }
 
-        unsafe private bool Control_GetDeviceStatus()
+        private bool Control_GetDeviceStatus()
         {
             if (ControlSend(false, "?DS"))
                 return true;
@@ -120,7 +119,7 @@ namespace VelbeNex_1089
             return false;
         }
 
-        unsafe private bool Control_GetT1()
+        private bool Control_GetT1()
         {
             if (ControlSend(false, "?T1"))
                 return true;
@@ -129,7 +128,7 @@ namespace VelbeNex_1089
             return false;
         }
 
-        unsafe private bool Control_GetT2()
+        private bool Control_GetT2()
         {
             if (ControlSend(false, "?T2"))
                 return true;
@@ -138,27 +137,27 @@ namespace VelbeNex_1089
             return false;
         }
 
-        unsafe private bool Control_SetN1()
+        private bool Control_SetN1()
         {
             return Control_SetNominalTemp("N1", textBox_NominalTemp1.Text);
         }
 
-        unsafe private bool Control_SetN2()
+        private bool Control_SetN2()
         {
             return Control_SetNominalTemp("N2", textBox_NominalTemp2.Text);
         }
 
-        unsafe private bool Control_SetE1()
+        private bool Control_SetE1()
         {
             return Control_SetEnable("E1", textBox_SetE1.Text);
         }
 
-        unsafe private bool Control_SetE2()
+        private bool Control_SetE2()
         {
             return Control_SetEnable("E2", textBox_SetE2.Text);
         }
 
-        unsafe private bool Control_ReadParameter()
+        private bool Control_ReadParameter()
         {
             if (ControlSend(false, "?VR", ParameterIdAndInstance()))
                 return true;
@@ -168,7 +167,7 @@ namespace VelbeNex_1089
             return false;
         }
 
-        unsafe private bool Control_SetAsFloatParameter()
+        private bool Control_SetAsFloatParameter()
         {
             float value = Convert.ToSingle(textBox_ParValue.Text);
 
@@ -179,7 +178,7 @@ namespace VelbeNex_1089
             return false;
         }
 
-        unsafe private bool Control_SetAsintParameter()
+        private bool Control_SetAsintParameter()
         {
             int value = Convert.ToInt32(textBox_ParValue.Text);
 
@@ -190,7 +189,7 @@ namespace VelbeNex_1089
             return false;
         }
 
-        unsafe private bool Control_SendReset()
+        private bool Control_SendReset()
         {
             if (ControlSend(true, "RS"))
                 return true;
