@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -270,13 +269,9 @@ namespace VelbeNex_1089
         }
 
         // false when the device took the command
-        unsafe private bool JumpToInternalSTM32BootLoader()
+        private bool JumpToInternalSTM32BootLoader()
         {
-            byte* payload = stackalloc byte[2];
-            payload[0] = (byte)'B';
-            payload[1] = (byte)'I';
-
-            return ME_Set(0, 2, payload) != 0;
+            return ME_SetText("BI");
         }
     }
 }
