@@ -1,5 +1,4 @@
 // Stand-in for the chart library: a plain replacement of System.Windows.Forms.DataVisualization with only the members this program calls (Mono's is an empty skeleton).
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

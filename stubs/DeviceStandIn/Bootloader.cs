@@ -63,7 +63,7 @@ namespace DeviceStandIn
 
         private static bool InFlash(uint address, int length)
         {
-            return address >= FlashStart && (ulong)address + (ulong)length <= FlashStart + FlashSize;
+            return address >= FlashStart && address + (ulong)length <= FlashStart + FlashSize;
         }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for the TEC controller device: control commands and parameter access.
 using System;
-using System.Globalization;
 
 namespace DeviceStandIn
 {

@@ -103,13 +103,13 @@ namespace DeviceStandIn
         public double GetValue(int id, int instance)
         {
             Parameter p = Find(id, instance);
-            return p.IsFloat ? BitConverter.ToSingle(BitConverter.GetBytes(p.Raw), 0) : (int)p.Raw;
+            return p.IsFloat ? BitsFloat(p.Raw) : (int)p.Raw;
         }
 
         public void SetValue(int id, int instance, double value)
         {
             Parameter p = Find(id, instance);
-            p.Raw = p.IsFloat ? BitConverter.ToUInt32(BitConverter.GetBytes((float)value), 0) : (uint)(int)value;
+            p.Raw = Bits(p, value);
         }
 
         public void Start(int port)
