@@ -715,7 +715,7 @@ namespace VelbeNex_1089
         #endregion
 
         #region FUNCTIONS FOR DIVERS PATENT TEST
-        unsafe  private int CalcAVGi(int* Array, int Objects)
+        unsafe private int CalcAVGi(int* Array, int Objects)
         {
             int i;
             long sumEven = 0;
@@ -735,23 +735,22 @@ namespace VelbeNex_1089
         }
 
 
-        unsafe  private double CalcRelSpan(int* Array, int Objects)
+        unsafe private double CalcRelSpan(int* Array, int Objects)
         {
-          int Max = int.MinValue;
-          int Min = int.MaxValue;
-          int y;
+            int Max = int.MinValue;
+            int Min = int.MaxValue;
 
-          for (int i = 0; i < Objects; i++)
-          {
-            y = Array[i];
-            if (y > Max)
-              Max = y;
-          
-            if (y < Min)
-              Min = y;
-          }
-          
-          return 1d/CalcAVGi(Array, Objects)*(Max - Min);
+            for (int i = 0; i < Objects; i++)
+            {
+                int y = Array[i];
+                if (y > Max)
+                    Max = y;
+
+                if (y < Min)
+                    Min = y;
+            }
+
+            return 1d / CalcAVGi(Array, Objects) * (Max - Min);
         }
         #endregion
 
