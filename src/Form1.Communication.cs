@@ -175,7 +175,7 @@ namespace VelbeNex_1089
         }
         #endregion
 
-        unsafe private void DebugComOut(byte In)  // this function fills the debug-array
+        private void DebugComOut(byte In)  // this function fills the debug-array
         {
             if ((Module1.ass & 0x01) == 0)
             {
@@ -220,7 +220,7 @@ namespace VelbeNex_1089
         }
         #endregion
 
-		unsafe private void FTDI_CommError()
+		private void FTDI_CommError()
         {
             if (Module1.axp != null)
             {
@@ -382,7 +382,7 @@ namespace VelbeNex_1089
         }
 
 
-        unsafe private void ServiceEvents()
+        private void ServiceEvents()
         {
             if (Module1.awf == true)
             {
@@ -449,7 +449,7 @@ namespace VelbeNex_1089
             }
         }
 
-        unsafe private void ControlEvents()
+        private void ControlEvents()
         {
             Module1.ats = 0;
 
@@ -584,7 +584,7 @@ namespace VelbeNex_1089
         }
 
 
-        unsafe private void Stop_Log_file()
+        private void Stop_Log_file()
         {
             if(Module1.atw != null)
                Module1.fclose(Module1.atw);
@@ -684,7 +684,7 @@ namespace VelbeNex_1089
             return (Status & 0x08) != 0x08;
         }
 
-        unsafe private uint BootloaderError(string Error)
+        private uint BootloaderError(string Error)
         {
             Module1.avd = false;
 
