@@ -7,8 +7,8 @@ using System.Windows.Forms;
 
 namespace VelbeNex_1089
 {
-	public partial class Form1 : Form
-	{
+    public partial class Form1 : Form
+    {
         #region SUBROUTINES
 
         #region HEX CONVERSION
@@ -220,7 +220,7 @@ namespace VelbeNex_1089
         }
         #endregion
 
-		private void FTDI_CommError()
+        private void FTDI_CommError()
         {
             if (Module1.axp != null)
             {
