@@ -1,9 +1,3 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-
 namespace VelbeNex_1089
 {
     public partial class Form1 : System.Windows.Forms.Form

@@ -1,8 +1,5 @@
 using System;
 using System.Drawing;
-using System.Runtime.InteropServices;
-using System.Threading;
-using System.Net.Sockets;
 using System.Windows.Forms;
 
 namespace VelbeNex_1089

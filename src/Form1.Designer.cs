@@ -1,8 +1,4 @@
-using System.Drawing.Imaging;
 using System.Windows.Forms;
-using System.ComponentModel;
-
-using VelbeNex_1089.Properties;
 
 namespace VelbeNex_1089
 {

@@ -1,11 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.IO;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace VelbeNex_1089
 {

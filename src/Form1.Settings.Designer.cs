@@ -1,6 +1,5 @@
 namespace VelbeNex_1089
 {
-    using System;
     using System.Windows.Forms;
     public partial class Form1 : Form
     {

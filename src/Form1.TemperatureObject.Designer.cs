@@ -1,11 +1,3 @@
-using System;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.IO.Ports;
-using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Data.OleDb;
-
 namespace VelbeNex_1089
 {
     public partial class Form1 : System.Windows.Forms.Form

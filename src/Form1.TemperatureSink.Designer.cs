@@ -1,5 +1,3 @@
-using System;
-
 namespace VelbeNex_1089
 {
     public partial class Form1 : System.Windows.Forms.Form

@@ -2,9 +2,6 @@ using System;
 
 using System.Data;
 using System.Windows.Forms;
-using System.Threading;
-using Microsoft.VisualBasic;
-using System.Net.Sockets;
 
 using System.Windows.Forms.DataVisualization.Charting;
 
