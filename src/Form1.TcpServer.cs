@@ -17,29 +17,19 @@ namespace VelbeNex_1089
                 case 0:
                     return "No Error";
                 case 1:
-                    return "Processor Error:" + "\n" + "MCU system malfunction";
                 case 2:
-                    return "Processor Error:" + "\n" + "MCU system malfunction";
                 case 3:
-                    return "Processor Error:" + "\n" + "MCU system malfunction";
                 case 4:
-                    return "Processor Error:" + "\n" + "MCU system malfunction";
                 case 5:
-                    return "Processor Error:" + "\n" + "MCU system malfunction";
                 case 6:
-                    return "Processor Error:" + "\n" + "MCU system malfunction";
                 case 7:
-                    return "Processor Error:" + "\n" + "MCU system malfunction";
                 case 8:
-                    return "Processor Error:" + "\n" + "MCU system malfunction";
                 case 9:
-                    return "Processor Error:" + "\n" + "MCU system malfunction";
                 case 10:
                     return "Processor Error:" + "\n" + "MCU system malfunction";
                 case 11:
                     return "Emergency Stop";
                 case 20:
-                    return "Parameter Error:" + "\n" + "Internal parameter system malfunction";
                 case 21:
                     return "Parameter Error:" + "\n" + "Internal parameter system malfunction";
                 case 22:
